@@ -1,0 +1,54 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class Start1 : MonoBehaviour
+{
+	public Start1()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		// Timing counts frames, so the pulse speed follows the frame rate; one full cycle is 100
+		// frames.
+		if (fadecount1 < 40)
+		{
+			float currentAlpha = alpha;
+			Color localColor = this.GetComponent<Renderer>().material.color;
+			float assignedAlpha;
+			localColor.a = assignedAlpha = currentAlpha;
+			Color assignedColor;
+			this.GetComponent<Renderer>().material.color = assignedColor = localColor;
+			alpha += 0.1f;
+			fadecount1++;
+		}
+		if (fadecount1 > 39)
+		{
+			float currentAlpha = alpha;
+			Color localColor = this.GetComponent<Renderer>().material.color;
+			float assignedAlpha;
+			localColor.a = assignedAlpha = currentAlpha;
+			Color assignedColor;
+			this.GetComponent<Renderer>().material.color = assignedColor = localColor;
+			alpha -= 0.06f;
+			fadecount1++;
+		}
+		if (fadecount1 == 100)
+		{
+			// From 0.8, forty +0.1 steps reach 4.8, then sixty -0.06 steps end at 1.2.
+			alpha = 0.8f;
+			fadecount1 = 0;
+		}
+	}
+
+	public virtual void OnMouseDown()
+	{
+		if (Input.GetKey("mouse 0"))
+			Application.LoadLevel(1);
+	}
+
+}
