@@ -3,8 +3,12 @@ using UnityEngine;
 [System.Serializable]
 public partial class Start1 : MonoBehaviour
 {
+	public float alpha;
+	public int fadecount1;
+
 	public Start1()
 	{
+		this.alpha = 0.8f;
 	}
 
 	public virtual void Start()

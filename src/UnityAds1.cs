@@ -5,6 +5,8 @@ using UnityEngine.Advertisements;
 [System.Serializable]
 public partial class UnityAds1 : MonoBehaviour
 {
+	public string gameId;
+
 	public UnityAds1()
 	{
 	}
