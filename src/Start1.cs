@@ -30,7 +30,7 @@ public partial class Start1 : MonoBehaviour
 			alpha += 0.1f;
 			fadecount1++;
 		}
-		if (fadecount1 > 39)
+		else if (fadecount1 > 39)
 		{
 			float currentAlpha = alpha;
 			Color localColor = this.GetComponent<Renderer>().material.color;

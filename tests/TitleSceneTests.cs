@@ -9,7 +9,7 @@ public class TitleSceneTests
 	public void PulseCycles()
 	{
 		Start1 title = new Start1();
-		for (int frame = 0; frame < 99; frame++)
+		for (int frame = 0; frame < 100; frame++)
 			title.Update();
 		Assert.Equal(1.26f, title.GetComponent<Renderer>().material.color.a, 3);
 		Assert.Equal(0.8f, title.alpha);
