@@ -21,10 +21,8 @@ public partial class Start1 : MonoBehaviour
 		// frames.
 		if (fadecount1 < 40)
 		{
-			float currentAlpha = alpha;
 			Color localColor = this.GetComponent<Renderer>().material.color;
-			float assignedAlpha;
-			localColor.a = assignedAlpha = currentAlpha;
+			localColor.a = alpha;
 			Color assignedColor;
 			this.GetComponent<Renderer>().material.color = assignedColor = localColor;
 			alpha += 0.1f;
@@ -32,10 +30,8 @@ public partial class Start1 : MonoBehaviour
 		}
 		else if (fadecount1 > 39)
 		{
-			float currentAlpha = alpha;
 			Color localColor = this.GetComponent<Renderer>().material.color;
-			float assignedAlpha;
-			localColor.a = assignedAlpha = currentAlpha;
+			localColor.a = alpha;
 			Color assignedColor;
 			this.GetComponent<Renderer>().material.color = assignedColor = localColor;
 			alpha -= 0.06f;
